@@ -16,6 +16,7 @@ namespace ExitWindows8.Tests
 
         static byte[] ConnectionId(int id) => new byte[] { 0x2D, (byte)id, 0, 0, 0 };
 
+        // BAML writes a short string as its one-byte length, then its UTF-8 bytes.
         static byte[] Name(string name) =>
             Encoding.UTF8.GetBytes((char)name.Length + name);
 
