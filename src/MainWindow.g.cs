@@ -63,7 +63,7 @@ namespace ExitWindows8 {
         }
         
         private void ButtonShutdown_Click(object sender, System.Windows.RoutedEventArgs e) {
-            System.Diagnostics.Process proc = new System.Diagnostics.Process();
+            using System.Diagnostics.Process proc = new System.Diagnostics.Process();
             proc.StartInfo.FileName = "shutdown";
             proc.StartInfo.Arguments = "/s /t 0";
             proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
@@ -72,7 +72,7 @@ namespace ExitWindows8 {
         }
         
         private void buttonRestart_Click(object sender, System.Windows.RoutedEventArgs e) {
-            System.Diagnostics.Process proc = new System.Diagnostics.Process();
+            using System.Diagnostics.Process proc = new System.Diagnostics.Process();
             proc.StartInfo.FileName = "shutdown";
             proc.StartInfo.Arguments = "/r /t 0";
             proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;

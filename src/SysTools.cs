@@ -24,25 +24,21 @@ namespace ExitWindows8
             managementScope.Options.Password = remoteAuthPassword;
             
 
-            ManagementClass os = new ManagementClass(managementScope,
+            using ManagementClass os = new ManagementClass(managementScope,
                 new ManagementPath("Win32_OperatingSystem"),
                 new ObjectGetOptions());
-            ManagementObjectCollection instances =
+            using ManagementObjectCollection instances =
                 os.GetInstances();
-            ManagementObjectCollection.ManagementObjectEnumerator enumerator =
+            using ManagementObjectCollection.ManagementObjectEnumerator enumerator =
                 instances.GetEnumerator();
             // Only the first Win32_OperatingSystem instance is acted on, since a machine has one.
             enumerator.MoveNext();
-            ManagementObject instance = (ManagementObject)enumerator.Current;
+            using ManagementObject instance = (ManagementObject)enumerator.Current;
 
             if (reboot)
                 instance.InvokeMethod("Reboot", null);
             else
                 instance.InvokeMethod("Shutdown", null);
-
-            instance.Dispose();
-            instances.Dispose();
-            os.Dispose();
         }
 
     }
